@@ -1,0 +1,107 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using Kirigami_64;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Drives the forms as a user would: reaches their private controls by reflection, clicks
+/// through the designer's event wiring, types key by key, and answers modal windows from a
+/// WinForms timer on the UI thread.
+/// </summary>
+static class Ui
+{
+    const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+    /// <summary>Creates and shows Main as Program.Main does, with no ROM loaded yet.</summary>
+    public static Main NewMain()
+    {
+        Main.RomFileCopy = "";
+        var main = new Main();
+        main.Show();
+        return main;
+    }
+
+    /// <summary>Opens the ROM through the Open ROM button; returns the messages shown.</summary>
+    public static List<string> OpenRom(Main main, string path, List<string> offered = null) =>
+        Answering(() => Click(Get<Button>(main, "OpenROM")), OpenFile(path, offered));
+
+    public static T Get<T>(object owner, string name) => (T)owner.GetType().GetField(name, Any).GetValue(owner);
+
+    /// <summary>Raises the control's Click event, as a mouse click does.</summary>
+    public static void Click(Control control) =>
+        typeof(Control).GetMethod("OnClick", Any).Invoke(control, new object[] { EventArgs.Empty });
+
+    /// <summary>Types each character into the control as a key press.</summary>
+    public static void Type(Control control, string text)
+    {
+        MethodInfo wndProc = typeof(Control).GetMethod("WndProc", Any);
+        foreach (char c in text)
+            wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x0102 /* WM_CHAR */, (IntPtr)c, IntPtr.Zero) });
+    }
+
+    /// <summary>
+    /// Runs the action while a timer hands each modal window that opens to the next answer, or
+    /// closes it when no answer is left, so nothing waits for a person. Returns what each window
+    /// said: a message box's text, any other window's title.
+    /// </summary>
+    public static List<string> Answering(Action action, params Action<Form>[] answers)
+    {
+        var said = new List<string>();
+        var seen = new HashSet<Form>();
+        Exception failure = null;
+        using (var timer = new Timer { Interval = 50 })
+        {
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (!form.Modal || !form.Visible || !seen.Add(form)) continue;
+                    FieldInfo message = form.GetType().GetField("msgbox_text", Any);
+                    said.Add(message != null ? (string)message.GetValue(form) : form.Text);
+                    try
+                    {
+                        if (said.Count <= answers.Length) answers[said.Count - 1](form);
+                        else form.Close();
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = failure ?? ex;
+                        form.Close();
+                    }
+                    return;
+                }
+            };
+            timer.Start();
+            action();
+        }
+        if (failure != null) throw new Exception("Answering a window failed", failure);
+        return said;
+    }
+
+    /// <summary>Answers an open-file dialog with the path, noting the folder it offered.</summary>
+    public static Action<Form> OpenFile(string path, List<string> offered = null) => form =>
+    {
+        var dialog = Get<FileDialog>(form, "owner");
+        offered?.Add(dialog.InitialDirectory);
+        Get<ComboBox>(dialog, "fileNameComboBox").Text = path;
+        Get<Button>(dialog, "openSaveButton").PerformClick();
+    };
+
+    /// <summary>Answers an InputForm's number box with the value.</summary>
+    public static Action<Form> Enter(decimal value) => form =>
+    {
+        Get<NumericUpDown>(form, "InputInteger").Value = value;
+        Get<Button>(form, "Submit").PerformClick();
+    };
+
+    /// <summary>Answers an InputForm's text box by typing the text.</summary>
+    public static Action<Form> Enter(string text) => form =>
+    {
+        Type(Get<TextBox>(form, "InputString"), text);
+        Get<Button>(form, "Submit").PerformClick();
+    };
+}
