@@ -29,7 +29,13 @@ static class Ui
     public static List<string> OpenRom(Main main, string path, List<string> offered = null) =>
         Answering(() => Click(Get<Button>(main, "OpenROM")), OpenFile(path, offered));
 
-    public static T Get<T>(object owner, string name) => (T)owner.GetType().GetField(name, Any).GetValue(owner);
+    /// <summary>Reads a field of the owner or of one of its base classes.</summary>
+    public static T Get<T>(object owner, string name)
+    {
+        Type type = owner.GetType();
+        while (type.GetField(name, Any) == null) type = type.BaseType;
+        return (T)type.GetField(name, Any).GetValue(owner);
+    }
 
     /// <summary>Raises the control's Click event, as a mouse click does.</summary>
     public static void Click(Control control) =>
