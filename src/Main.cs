@@ -1778,7 +1778,7 @@ namespace Kirigami_64
                     using (InputForm f = new InputForm("16", "padding_left", null, null))
                     {
                         f.ShowDialog();
-                        TextDisplay.Text += "[padding_left " + f.ReturnInput8.ToString() + "]";
+                        TextDisplay.Text += "[padding_left " + f.ReturnInput16.ToString() + "]";
                     }
                     break;
                 }

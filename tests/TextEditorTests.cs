@@ -73,6 +73,18 @@ public class TextEditorTests : IDisposable
     }
 
     [Fact]
+    public void PaddingLeftTakesA16BitValue()
+    {
+        Select(0, TestRom.PlainEntry);
+        display.Text = "";
+        Ui.Answering(() => Ui.Get<ComboBox>(main, "FunctionCombo").SelectedIndex = 19, Ui.Enter(300));
+        Assert.Equal("[padding_left 300]", display.Text);
+
+        Save();
+        Assert.Equal(new byte[] { 0xFF, 0x10, 0x01, 0x2C, 0xFD }, TestRom.Read(rom, TestRom.EntryOffset(TestRom.PlainEntry), 5));
+    }
+
+    [Fact]
     public void SearchFindsTheNextMatchAndWrapsAround()
     {
         var search = Ui.Get<TextBox>(main, "SearchString");
