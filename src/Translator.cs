@@ -278,8 +278,7 @@ namespace Kirigami_64
                     code = "(";
                     break;
 
-                // WriteText has no case for "¥", "^", "_" or "`". After a read, saving turns each
-                // of these into 0xFF.
+                // WriteText maps "¥", "^", "_" and "`" back to these same bytes.
                 case 0x3c:
                     code = "¥";
                     break;
@@ -1125,6 +1124,22 @@ namespace Kirigami_64
 
                 case 'Z':
                     code = 0x3a;
+                    break;
+
+                case '¥':
+                    code = 0x3c;
+                    break;
+
+                case '^':
+                    code = 0x3e;
+                    break;
+
+                case '_':
+                    code = 0x3f;
+                    break;
+
+                case '`':
+                    code = 0x40;
                     break;
 
                 case 'a':

@@ -85,6 +85,17 @@ public class TextEditorTests : IDisposable
     }
 
     [Fact]
+    public void SavingKeepsYenCaretUnderscoreAndBacktick()
+    {
+        Select(0, TestRom.SymbolEntry);
+        Assert.Equal("Yen¥^_`", display.Text);
+
+        Save();
+        var expected = TestRom.Text("Yen").Concat(new byte[] { 0x3C, 0x3E, 0x3F, 0x40, 0xFD });
+        Assert.Equal(expected, TestRom.Read(rom, TestRom.EntryOffset(TestRom.SymbolEntry), 8));
+    }
+
+    [Fact]
     public void SearchFindsTheNextMatchAndWrapsAround()
     {
         var search = Ui.Get<TextBox>(main, "SearchString");
