@@ -16,11 +16,16 @@ static class Ui
 {
     const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
-    /// <summary>Creates and shows Main as Program.Main does, with no ROM loaded yet.</summary>
+    /// <summary>
+    /// Creates and shows Main as Program.Main does, with no ROM loaded yet. Until it is
+    /// disposed, a modal window that no test answers is closed, so no test waits for a person.
+    /// </summary>
     public static Main NewMain()
     {
         Main.RomFileCopy = "";
         var main = new Main();
+        Timer guard = Guard();
+        main.Disposed += (sender, e) => guard.Dispose();
         main.Show();
         return main;
     }
@@ -49,43 +54,53 @@ static class Ui
             wndProc.Invoke(control, new object[] { Message.Create(control.Handle, 0x0102 /* WM_CHAR */, (IntPtr)c, IntPtr.Zero) });
     }
 
+    static Queue<Action<Form>> answers = new Queue<Action<Form>>();
+    static List<string> said = new List<string>();
+    static readonly HashSet<Form> seen = new HashSet<Form>();
+    static Exception failure;
+
     /// <summary>
-    /// Runs the action while a timer hands each modal window that opens to the next answer, or
-    /// closes it when no answer is left, so nothing waits for a person. Returns what each window
-    /// said: a message box's text, any other window's title.
+    /// Runs the action while each modal window that opens is handed to the next answer, or
+    /// closed when no answer is left. Returns what each window said: a message box's text, any
+    /// other window's title.
     /// </summary>
-    public static List<string> Answering(Action action, params Action<Form>[] answers)
+    public static List<string> Answering(Action action, params Action<Form>[] given)
     {
-        var said = new List<string>();
-        var seen = new HashSet<Form>();
-        Exception failure = null;
-        using (var timer = new Timer { Interval = 50 })
-        {
-            timer.Tick += (sender, e) =>
-            {
-                foreach (Form form in Application.OpenForms)
-                {
-                    if (!form.Modal || !form.Visible || !seen.Add(form)) continue;
-                    FieldInfo message = form.GetType().GetField("msgbox_text", Any);
-                    said.Add(message != null ? (string)message.GetValue(form) : form.Text);
-                    try
-                    {
-                        if (said.Count <= answers.Length) answers[said.Count - 1](form);
-                        else form.Close();
-                    }
-                    catch (Exception ex)
-                    {
-                        failure = failure ?? ex;
-                        form.Close();
-                    }
-                    return;
-                }
-            };
-            timer.Start();
-            action();
-        }
+        said = new List<string>();
+        answers = new Queue<Action<Form>>(given);
+        failure = null;
+        using (Guard()) action();
+        List<string> result = said;
+        said = new List<string>();
         if (failure != null) throw new Exception("Answering a window failed", failure);
-        return said;
+        return result;
+    }
+
+    static Timer Guard()
+    {
+        var timer = new Timer { Interval = 50 };
+        timer.Tick += (sender, e) =>
+        {
+            foreach (Form form in Application.OpenForms)
+            {
+                if (!form.Modal || !form.Visible || !seen.Add(form)) continue;
+                FieldInfo message = form.GetType().GetField("msgbox_text", Any);
+                said.Add(message != null ? (string)message.GetValue(form) : form.Text);
+                try
+                {
+                    if (answers.Count > 0) answers.Dequeue()(form);
+                    else form.Close();
+                }
+                catch (Exception ex)
+                {
+                    failure = failure ?? ex;
+                    form.Close();
+                }
+                return;
+            }
+        };
+        timer.Start();
+        return timer;
     }
 
     /// <summary>Answers an open-file dialog with the path, noting the folder it offered.</summary>
