@@ -4,20 +4,14 @@ using System.Windows.Forms;
 using Kirigami_64;
 using Xunit;
 
-public class MonsterDataTests : IDisposable
+public class MonsterDataTests : RomOnTab
 {
-    readonly string rom = TestRom.Create();
-    readonly Main main = Ui.NewMain();
     readonly TreeView tree;
 
-    public MonsterDataTests()
+    public MonsterDataTests() : base(2)
     {
-        Ui.OpenRom(main, rom);
-        Ui.Get<TabControl>(main, "OrigamiTabs").SelectedIndex = 2;
         tree = Ui.Get<TreeView>(main, "FormationTree");
     }
-
-    public void Dispose() => main.Dispose();
 
     T Control<T>(string name) => Ui.Get<T>(main, name);
 

@@ -12,7 +12,7 @@ public class OpenRomTests
         string rom = TestRom.Create();
         using (var main = Ui.NewMain())
         {
-            Assert.Empty(Ui.OpenRom(main, rom).Skip(1));
+            Assert.Equal(new[] { "Open Paper Mario ROM" }, Ui.OpenRom(main, rom));
 
             Assert.Equal(rom, Ui.Get<TextBox>(main, "RomFile").Text);
             var text = Ui.Get<TreeView>(main, "TextTree");

@@ -1,25 +1,18 @@
-using System;
 using System.Linq;
 using System.Windows.Forms;
 using Kirigami_64;
 using Xunit;
 
-public class TextEditorTests : IDisposable
+public class TextEditorTests : RomOnTab
 {
-    readonly string rom = TestRom.Create();
-    readonly Main main = Ui.NewMain();
     readonly TreeView tree;
     readonly TextBox display;
 
-    public TextEditorTests()
+    public TextEditorTests() : base(1)
     {
-        Ui.OpenRom(main, rom);
-        Ui.Get<TabControl>(main, "OrigamiTabs").SelectedIndex = 1;
         tree = Ui.Get<TreeView>(main, "TextTree");
         display = Ui.Get<TextBox>(main, "TextDisplay");
     }
-
-    public void Dispose() => main.Dispose();
 
     void Select(int category, int entry) => tree.SelectedNode = tree.Nodes[category].Nodes[entry];
 

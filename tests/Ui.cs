@@ -126,3 +126,18 @@ static class Ui
         Get<Button>(form, "Submit").PerformClick();
     };
 }
+
+/// <summary>A test that starts with the synthetic ROM open in Main and one tab selected.</summary>
+public abstract class RomOnTab : IDisposable
+{
+    protected readonly string rom = TestRom.Create();
+    protected readonly Main main = Ui.NewMain();
+
+    protected RomOnTab(int tab)
+    {
+        Ui.OpenRom(main, rom);
+        Ui.Get<TabControl>(main, "OrigamiTabs").SelectedIndex = tab;
+    }
+
+    public void Dispose() => main.Dispose();
+}
