@@ -362,6 +362,11 @@ namespace Kirigami_64
             fileReader.BaseStream.Position = parentOffset + (uint)(ChildIndex * 4);
             uint childOffset = TEXT_BANK_START + SwapUInt32(fileReader.ReadUInt32());
 
+            // Only entries reached through ReadString have a recorded start. WriteString and the
+            // ROM offset display both depend on this array. The end marker's offset, the start of
+            // the list, is recorded too: it bounds the category's last entry.
+            TextData.StringOffset[ParentIndex, ChildIndex] = childOffset;
+
             // A category's list ends where an entry holds the same offset as the category table
             // itself. Returning null is what tells PopulateTextTree to stop.
             if (childOffset == 0 || parentOffset == childOffset)
@@ -372,9 +377,6 @@ namespace Kirigami_64
             }
 
             fileReader.BaseStream.Position = childOffset;
-            // Only entries reached through ReadString have a recorded start. WriteString and the
-            // ROM offset display both depend on this array.
-            TextData.StringOffset[ParentIndex, ChildIndex] = childOffset;
             // SpeechType is reset so strings without DIALOGUE_SPEECH show 0. Through
             // SpeechType_ValueChanged, this also clears SpeechSpecial, even while the tree is
             // being built.
@@ -429,9 +431,10 @@ namespace Kirigami_64
         private void WriteString(int ParentIndex, int ChildIndex)
         {
             // WriteString overwrites the entry in place and never moves the next one. Its end
-            // bound is the start of the following entry, as recorded by ReadString. For an entry
-            // at 0x1000 with the next at 0x1040, text bytes stop at 0x103E and the DIALOGUE_FINAL
-            // byte lands at 0x103F.
+            // bound is the start of the following entry, as recorded by ReadString; for the last
+            // entry of a category, the start of the category's list. For an entry at 0x1000 with
+            // the next at 0x1040, text bytes stop at 0x103E and the DIALOGUE_FINAL byte lands at
+            // 0x103F.
             long offset = TextData.StringOffset[ParentIndex, ChildIndex];
             long max = TextData.StringOffset[ParentIndex, ChildIndex + 1];
 

@@ -66,6 +66,24 @@ public class TextEditorTests : RomOnTab
     }
 
     [Fact]
+    public void TheLastEntryOfACategoryIsCutWhereItsListBegins()
+    {
+        uint last = TestRom.EntryOffset(TestRom.LastEntry), list = TestRom.EntryOffset(TestRom.LastEntry + 1);
+        byte[] listBytes = TestRom.Read(rom, list, 24);
+        string text = string.Concat(Enumerable.Repeat("ABCDEFGHIJ", 7));
+        Select(0, TestRom.LastEntry);
+
+        display.Text = text;
+        Save();
+        Assert.Equal(TestRom.Text(text.Substring(0, 63)).Concat(new byte[] { 0xFD }), TestRom.Read(rom, last, 64));
+        Assert.Equal(listBytes, TestRom.Read(rom, list, 24));
+
+        Select(0, TestRom.PlainEntry);
+        Select(0, TestRom.LastEntry);
+        Assert.Equal(text.Substring(0, 63), display.Text);
+    }
+
+    [Fact]
     public void PaddingLeftTakesA16BitValue()
     {
         Select(0, TestRom.PlainEntry);
