@@ -1577,10 +1577,19 @@ namespace Kirigami_64
             MessageBox.Show("Starting position of the marker when attempting to flee from battle, as a percentage.");
         }
 
-        // Website link
+        // Website link. Mono on Linux no longer hands a URL given to Process.Start on to
+        // xdg-open, so there the link is opened through xdg-open itself.
         private void label31_Click(object sender, EventArgs e)
         {
-            System.Diagnostics.Process.Start("http://community-forum.example");
+            string address = "http://community-forum.example";
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                System.Diagnostics.Process.Start("xdg-open", address);
+            }
+            else
+            {
+                System.Diagnostics.Process.Start(address);
+            }
         }
 
         private void FunctionCombo_SelectedIndexChanged(object sender, EventArgs e)
