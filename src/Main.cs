@@ -932,14 +932,14 @@ namespace Kirigami_64
                 MonsterStatusEffect.Text = SwapUInt32(fileReader.ReadUInt32()).ToString("X"); // 0x14
 
                 // Moves: 0x18 to 0x1F
-                MonsterRun.Value = fileReader.ReadSByte(); // 0x18
-                MonsterAirLift.Value = fileReader.ReadSByte(); // 0x19
-                MonsterHurricane.Value = fileReader.ReadSByte(); // 0x1A
-                MonsterFright.Value = fileReader.ReadSByte(); // 0x1B
-                MonsterAway.Value = fileReader.ReadSByte(); // 0x1C
-                MonsterParamA.Value = fileReader.ReadSByte(); // 0x1D
-                MonsterParamB.Value = fileReader.ReadSByte(); // 0x1E
-                MonsterParamC.Value = fileReader.ReadSByte(); // 0x1F
+                MonsterRun.Value = fileReader.ReadByte(); // 0x18
+                MonsterAirLift.Value = fileReader.ReadByte(); // 0x19
+                MonsterHurricane.Value = fileReader.ReadByte(); // 0x1A
+                MonsterFright.Value = fileReader.ReadByte(); // 0x1B
+                MonsterAway.Value = fileReader.ReadByte(); // 0x1C
+                MonsterParamA.Value = fileReader.ReadByte(); // 0x1D
+                MonsterParamB.Value = fileReader.ReadByte(); // 0x1E
+                MonsterParamC.Value = fileReader.ReadByte(); // 0x1F
 
                 MonsterShadow.Value = fileReader.ReadByte(); // 0x20
                 MonsterCamera.Value = fileReader.ReadByte(); // 0x21

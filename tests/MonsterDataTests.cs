@@ -89,6 +89,7 @@ public class MonsterDataTests : RomOnTab
         Assert.False(Control<CheckBox>("MonsterBlockingJump").Checked);
         Assert.Equal(10, Control<NumericUpDown>("MonsterHP").Value);
         Assert.Equal(50, Control<NumericUpDown>("MonsterRun").Value);
+        Assert.Equal(200, Control<NumericUpDown>("MonsterAirLift").Value);
         Assert.Equal("802A0000", Text("MonsterSpriteSet"));
         Assert.Equal("100020", Text("MonsterStatusPosition"));
 
