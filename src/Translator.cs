@@ -1877,7 +1877,8 @@ namespace Kirigami_64
             }
             else if (function[0] == "unknown")
             {
-                return 2;
+                // The raw byte alone, with no 0xFF prefix.
+                return 1;
             }
             else
             {

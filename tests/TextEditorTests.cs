@@ -62,6 +62,10 @@ public class TextEditorTests : RomOnTab
         Save();
         Assert.Equal(TestRom.Text("ABCDE").Concat(new byte[] { 0xFD }), TestRom.Read(rom, tiny, 6));
         Assert.Equal("ABCDE", display.Text);
+
+        display.Text = "ABCDEF[unknown 163]";
+        Save();
+        Assert.Equal(TestRom.Text("ABCDEF").Concat(new byte[] { 0xA3, 0xFD }), TestRom.Read(rom, tiny, 8));
         Assert.Equal(next, TestRom.Read(rom, tiny + 8, 8));
     }
 
