@@ -445,7 +445,7 @@ namespace Kirigami_64
 			// Speech dialogue bit
             char[] displayCharacters = TextDisplay.Text.ToCharArray();
             // The speech header is written only if it fits before the next entry, and the type-5
-            // value only if four more bytes fit.
+            // value, 0 when its field is left empty, only if four more bytes fit.
             if (SpeechType.Value != 0 && fileWriter.BaseStream.Position + 2 < max)
             {
                 fileWriter.Write((byte)DIALOGUE_SPEECH);
@@ -453,7 +453,7 @@ namespace Kirigami_64
 
                 if (SpeechType.Value == 5 && fileWriter.BaseStream.Position + 4 < max)
                 {
-                    fileWriter.Write(SwapUInt32(Convert.ToUInt32(SpeechSpecial.Text, 16)));
+                    fileWriter.Write(SwapUInt32(SpeechSpecial.Text == "" ? 0 : Convert.ToUInt32(SpeechSpecial.Text, 16)));
                 }
             }
 

@@ -45,6 +45,10 @@ public class TextEditorTests : RomOnTab
         Assert.Equal(expected, TestRom.Read(rom, TestRom.EntryOffset(TestRom.PlainEntry), 14));
         Assert.Equal("New[A]", tree.SelectedNode.Text);
         Assert.Equal("New[A][color 3]", display.Text);
+
+        Ui.Get<TextBox>(main, "SpeechSpecial").Text = "";
+        Save();
+        Assert.Equal(new byte[] { 0xFC, 5, 0, 0, 0, 0 }, TestRom.Read(rom, TestRom.EntryOffset(TestRom.PlainEntry), 6));
     }
 
     [Fact]
