@@ -353,78 +353,82 @@ namespace Kirigami_64
             FileStream fileStream = new FileStream(RomFileCopy, FileMode.Open, FileAccess.Read);
             BinaryReader fileReader = new BinaryReader(fileStream);
 
-            // Get parent string offset
-            uint index = TEXT_BANK_START + (uint)(ParentIndex * 4);
-            fileReader.BaseStream.Position = index;
-            uint parentOffset = TEXT_BANK_START + SwapUInt32(fileReader.ReadUInt32());
-
-            // Get child string offset
-            fileReader.BaseStream.Position = parentOffset + (uint)(ChildIndex * 4);
-            uint childOffset = TEXT_BANK_START + SwapUInt32(fileReader.ReadUInt32());
-
-            // Only entries reached through ReadString have a recorded start. WriteString and the
-            // ROM offset display both depend on this array. The end marker's offset, the start of
-            // the list, is recorded too: it bounds the category's last entry.
-            TextData.StringOffset[ParentIndex, ChildIndex] = childOffset;
-
-            // A category's list ends where an entry holds the same offset as the category table
-            // itself. Returning null is what tells PopulateTextTree to stop.
-            if (childOffset == 0 || parentOffset == childOffset)
+            try
             {
+                // Get parent string offset
+                uint index = TEXT_BANK_START + (uint)(ParentIndex * 4);
+                fileReader.BaseStream.Position = index;
+                uint parentOffset = TEXT_BANK_START + SwapUInt32(fileReader.ReadUInt32());
+
+                // Get child string offset
+                fileReader.BaseStream.Position = parentOffset + (uint)(ChildIndex * 4);
+                uint childOffset = TEXT_BANK_START + SwapUInt32(fileReader.ReadUInt32());
+
+                // Only entries reached through ReadString have a recorded start. WriteString and
+                // the ROM offset display both depend on this array. The end marker's offset, the
+                // start of the list, is recorded too: it bounds the category's last entry.
+                TextData.StringOffset[ParentIndex, ChildIndex] = childOffset;
+
+                // A category's list ends where an entry holds the same offset as the category
+                // table itself. Returning null is what tells PopulateTextTree to stop.
+                if (childOffset == 0 || parentOffset == childOffset)
+                {
+                    return null;
+                }
+
+                fileReader.BaseStream.Position = childOffset;
+                // SpeechType is reset so strings without DIALOGUE_SPEECH show 0. Through
+                // SpeechType_ValueChanged, this also clears SpeechSpecial, even while the tree is
+                // being built.
+                SpeechType.Value = 0;
+
+                // Read text
+                string resultText = "";
+                byte textValue = 0;
+                // There is no length bound here. A string without DIALOGUE_FINAL reads to the end
+                // of the file and throws EndOfStreamException, which OpenROM_Click reports as an
+                // invalid ROM.
+                while (textValue != DIALOGUE_FINAL)
+                {
+                    textValue = fileReader.ReadByte();
+                    if (textValue == TIMER)
+                    {
+                        // The timer argument byte is always consumed, even when hidden, so the
+                        // reader stays aligned on the next code.
+                        string timerText = "[timer " + Convert.ToString(fileReader.ReadByte()) + "]";
+                        if (!IgnoreFunctions)
+                        {
+                            resultText += timerText;
+                        }
+                    }
+                    else if (textValue == DIALOGUE_SPEECH)
+                    {
+                        // The speech type byte follows DIALOGUE_SPEECH. Only type 5 carries a
+                        // further big-endian 32-bit value, shown in hex.
+                        SpeechType.Value = fileReader.ReadByte();
+                        if (SpeechType.Value == 5)
+                        {
+                            SpeechSpecial.Text = SwapUInt32(fileReader.ReadUInt32()).ToString("X");
+                        }
+                    }
+                    else if (textValue == FUNCTION)
+                    {
+                        resultText += Translator.ReadFunction(fileReader, IgnoreFunctions);
+                    }
+                    else if (textValue != DIALOGUE_FINAL)
+                    {
+                        resultText += Translator.ReadText(textValue);
+                    }
+                }
+
+                return resultText;
+            }
+            finally
+            {
+                // A read past the end of the file throws, and the file is closed all the same.
                 fileReader.Close();
                 fileStream.Close();
-                return null;
             }
-
-            fileReader.BaseStream.Position = childOffset;
-            // SpeechType is reset so strings without DIALOGUE_SPEECH show 0. Through
-            // SpeechType_ValueChanged, this also clears SpeechSpecial, even while the tree is
-            // being built.
-            SpeechType.Value = 0;
-
-            // Read text
-            string resultText = "";
-            byte textValue = 0;
-            // There is no length bound here. A string without DIALOGUE_FINAL reads to the end of
-            // the file and throws EndOfStreamException, which OpenROM_Click reports as an invalid
-            // ROM.
-            while (textValue != DIALOGUE_FINAL)
-            {
-                textValue = fileReader.ReadByte();
-                if (textValue == TIMER)
-                {
-                    // The timer argument byte is always consumed, even when hidden, so the reader
-                    // stays aligned on the next code.
-                    string timerText = "[timer " + Convert.ToString(fileReader.ReadByte()) + "]";
-                    if (!IgnoreFunctions)
-                    {
-                        resultText += timerText;
-                    }
-                }
-                else if (textValue == DIALOGUE_SPEECH)
-                {
-                    // The speech type byte follows DIALOGUE_SPEECH. Only type 5 carries a further
-                    // big-endian 32-bit value, shown in hex.
-                    SpeechType.Value = fileReader.ReadByte();
-                    if (SpeechType.Value == 5)
-                    {
-                        SpeechSpecial.Text = SwapUInt32(fileReader.ReadUInt32()).ToString("X");
-                    }
-                }
-                else if (textValue == FUNCTION)
-                {
-                    resultText += Translator.ReadFunction(fileReader, IgnoreFunctions);
-                }
-                else if (textValue != DIALOGUE_FINAL)
-                {
-                    resultText += Translator.ReadText(textValue);
-                }
-            }
-
-            fileReader.Close();
-            fileStream.Close();
-
-            return resultText;
         }
 
         // Writes text entry at the given offset.
