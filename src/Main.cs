@@ -444,73 +444,82 @@ namespace Kirigami_64
 
             FileStream fileStream = new FileStream(RomFileCopy, FileMode.Open, FileAccess.Write);
             BinaryWriter fileWriter = new BinaryWriter(fileStream);
-            fileWriter.BaseStream.Position = offset;
 
-			// Speech dialogue bit
-            char[] displayCharacters = TextDisplay.Text.ToCharArray();
-            // The speech header is written only if it fits before the next entry, and the type-5
-            // value, 0 when its field is left empty, only if four more bytes fit.
-            if (SpeechType.Value != 0 && fileWriter.BaseStream.Position + 2 < max)
+            try
             {
-                fileWriter.Write((byte)DIALOGUE_SPEECH);
-                fileWriter.Write((byte)SpeechType.Value);
+                fileWriter.BaseStream.Position = offset;
 
-                if (SpeechType.Value == 5 && fileWriter.BaseStream.Position + 4 < max)
+                // Speech dialogue bit
+                char[] displayCharacters = TextDisplay.Text.ToCharArray();
+                // The speech header is written only if it fits before the next entry, and the
+                // type-5 value, 0 when its field is left empty, only if four more bytes fit.
+                if (SpeechType.Value != 0 && fileWriter.BaseStream.Position + 2 < max)
                 {
-                    fileWriter.Write(SwapUInt32(SpeechSpecial.Text == "" ? 0 : Convert.ToUInt32(SpeechSpecial.Text, 16)));
-                }
-            }
+                    fileWriter.Write((byte)DIALOGUE_SPEECH);
+                    fileWriter.Write((byte)SpeechType.Value);
 
-			// Main write function
-            for (int tvalue = 0; tvalue < displayCharacters.Length; tvalue++)
-            {
-                char Control = displayCharacters[tvalue]; 
-                byte writeValue = Translator.WriteText(Control);
-                
-                if (Control == '[')
-                {
-                    string substring = TextDisplay.Text.Substring(tvalue, TextDisplay.Text.Length - tvalue);
-                    // Splitting on both brackets leaves the tag body in element 1. For example,
-                    // "[timer 5]Hi" splits to "", "timer 5", "Hi".
-                    string[] inputFunctionNameCheck = substring.Split('[', ']');
-						
-                    // Single-byte tags such as [O] or [START] come back as one byte. NO_OPERATION
-                    // means the body is not one of these and is treated as a function name
-                    // followed by space-separated arguments.
-                    writeValue = Translator.WriteSpecial(inputFunctionNameCheck[1]);
-                    if (writeValue != NO_OPERATION)
+                    if (SpeechType.Value == 5 && fileWriter.BaseStream.Position + 4 < max)
                     {
-                        if (fileWriter.BaseStream.Position + 1 >= max) { break; }
-                        fileWriter.Write(writeValue);
-                        // Adding the body length plus one puts tvalue on the closing ']', and the
-                        // loop increment then steps past it. For "[timer 5]" starting at index 0,
-                        // tvalue becomes 8 and the next character read is at 9.
-                        tvalue += inputFunctionNameCheck[1].Length + 1;
+                        fileWriter.Write(SwapUInt32(SpeechSpecial.Text == "" ? 0 : Convert.ToUInt32(SpeechSpecial.Text, 16)));
+                    }
+                }
+
+                // Main write function
+                for (int tvalue = 0; tvalue < displayCharacters.Length; tvalue++)
+                {
+                    char Control = displayCharacters[tvalue]; 
+                    byte writeValue = Translator.WriteText(Control);
+                
+                    if (Control == '[')
+                    {
+                        string substring = TextDisplay.Text.Substring(tvalue, TextDisplay.Text.Length - tvalue);
+                        // Splitting on both brackets leaves the tag body in element 1. For example,
+                        // "[timer 5]Hi" splits to "", "timer 5", "Hi".
+                        string[] inputFunctionNameCheck = substring.Split('[', ']');
+						
+                        // Single-byte tags such as [O] or [START] come back as one byte.
+                        // NO_OPERATION means the body is not one of these and is treated as a
+                        // function name followed by space-separated arguments.
+                        writeValue = Translator.WriteSpecial(inputFunctionNameCheck[1]);
+                        if (writeValue != NO_OPERATION)
+                        {
+                            if (fileWriter.BaseStream.Position + 1 >= max) { break; }
+                            fileWriter.Write(writeValue);
+                            // Adding the body length plus one puts tvalue on the closing ']', and
+                            // the loop increment then steps past it. For "[timer 5]" starting at
+                            // index 0, tvalue becomes 8 and the next character read is at 9.
+                            tvalue += inputFunctionNameCheck[1].Length + 1;
+                        }
+                        else
+                        {
+                            string[] inputFunction = inputFunctionNameCheck[1].Split(' ');
+                            // A function is written only if all of its bytes fit. Otherwise the
+                            // rest of the text is dropped and only the terminator follows.
+                            if (fileWriter.BaseStream.Position + Translator.FunctionLength(inputFunction) >= max) { break; }
+                            Translator.WriteFunction(fileWriter, inputFunction);
+                            tvalue += inputFunctionNameCheck[1].Length + 1;
+                        }
                     }
                     else
                     {
-                        string[] inputFunction = inputFunctionNameCheck[1].Split(' ');
-                        // A function is written only if all of its bytes fit. Otherwise the rest
-                        // of the text is dropped and only the terminator follows.
-                        if (fileWriter.BaseStream.Position + Translator.FunctionLength(inputFunction) >= max) { break; }
-                        Translator.WriteFunction(fileWriter, inputFunction);
-                        tvalue += inputFunctionNameCheck[1].Length + 1;
+                        if (fileWriter.BaseStream.Position + 1 >= max) { break; }
+                        // Characters that Translator maps to NO_OPERATION produce no byte.
+                        if (writeValue != NO_OPERATION)
+                        {
+                            fileWriter.Write(writeValue);
+                        }
                     }
                 }
-                else
-                {
-                    if (fileWriter.BaseStream.Position + 1 >= max) { break; }
-                    // Characters that Translator maps to NO_OPERATION produce no byte.
-                    if (writeValue != NO_OPERATION)
-                    {
-                        fileWriter.Write(writeValue);
-                    }
-                }
-            }
 
-            // The terminator is written even when the text was cut short, so the entry still ends
-            // where ReadString expects.
-            fileWriter.Write(DIALOGUE_FINAL);
+                // The terminator is written even when the text was cut short, so the entry
+                // still ends where ReadString expects.
+                fileWriter.Write(DIALOGUE_FINAL);
+            }
+            catch
+            {
+                // A tag value that does not convert, such as [color 256], stops the write here.
+                MessageBox.Show("Failed to write text data!");
+            }
 
             fileWriter.Close();
             fileStream.Close();

@@ -49,6 +49,11 @@ public class TextEditorTests : RomOnTab
         Ui.Get<TextBox>(main, "SpeechSpecial").Text = "";
         Save();
         Assert.Equal(new byte[] { 0xFC, 5, 0, 0, 0, 0 }, TestRom.Read(rom, TestRom.EntryOffset(TestRom.PlainEntry), 6));
+
+        display.Text = "[color 256]";
+        Assert.Equal(new[] { "Failed to write text data!" }, Ui.Answering(Save));
+        Select(0, TestRom.TaggedEntry);
+        Assert.Equal("Hi[color 2][timer 10]a[A]\r\nb[page_end]", display.Text);
     }
 
     [Fact]
