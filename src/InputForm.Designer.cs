@@ -34,7 +34,7 @@ namespace Kirigami_64
             this.Submit.TabIndex = 2;
             this.Submit.Text = "Done";
             this.Submit.UseVisualStyleBackColor = true;
-            this.Submit.Click += new System.EventHandler(this.button1_Click);
+            this.Submit.Click += new System.EventHandler(this.Submit_Click);
             // 
             // InputInteger
             // 

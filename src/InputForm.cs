@@ -60,7 +60,7 @@ namespace Kirigami_64
                 InputString.Text = arg4;
             } else Close();
         }
-        void button1_Click(object sender, EventArgs e)
+        void Submit_Click(object sender, EventArgs e)
         {
             if (InputInteger.Value < 0)
             {

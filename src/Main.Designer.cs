@@ -226,7 +226,7 @@ namespace Kirigami_64
             this.TextTree.Name = "TextTree";
             this.TextTree.Size = new System.Drawing.Size(434, 665);
             this.TextTree.TabIndex = 2;
-            this.TextTree.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.TextCategory_AfterSelect);
+            this.TextTree.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.TextTree_AfterSelect);
             // 
             // OrigamiTabs
             // 
@@ -428,7 +428,7 @@ namespace Kirigami_64
             this.SpecialCharacter11.TabIndex = 47;
             this.SpecialCharacter11.Text = "C-RT";
             this.SpecialCharacter11.UseVisualStyleBackColor = true;
-            this.SpecialCharacter11.Click += new System.EventHandler(this.SpecialCharacter11_Click_1);
+            this.SpecialCharacter11.Click += new System.EventHandler(this.SpecialCharacter11_Click);
             // 
             // SpeechType
             // 
@@ -453,7 +453,7 @@ namespace Kirigami_64
             this.SpecialCharacter10.TabIndex = 46;
             this.SpecialCharacter10.Text = "C-LT";
             this.SpecialCharacter10.UseVisualStyleBackColor = true;
-            this.SpecialCharacter10.Click += new System.EventHandler(this.SpecialCharacter10_Click_1);
+            this.SpecialCharacter10.Click += new System.EventHandler(this.SpecialCharacter10_Click);
             // 
             // SpecialCharacter3
             // 
@@ -465,7 +465,7 @@ namespace Kirigami_64
             this.SpecialCharacter3.TabIndex = 48;
             this.SpecialCharacter3.Text = "A";
             this.SpecialCharacter3.UseVisualStyleBackColor = true;
-            this.SpecialCharacter3.Click += new System.EventHandler(this.SpecialCharacter3_Click_1);
+            this.SpecialCharacter3.Click += new System.EventHandler(this.SpecialCharacter3_Click);
             // 
             // label13
             // 
@@ -486,7 +486,7 @@ namespace Kirigami_64
             this.SpecialCharacter12.TabIndex = 45;
             this.SpecialCharacter12.Text = "START";
             this.SpecialCharacter12.UseVisualStyleBackColor = true;
-            this.SpecialCharacter12.Click += new System.EventHandler(this.SpecialCharacter12_Click_1);
+            this.SpecialCharacter12.Click += new System.EventHandler(this.SpecialCharacter12_Click);
             // 
             // TextDisplay
             // 
@@ -512,7 +512,7 @@ namespace Kirigami_64
             this.SpecialCharacter1.TabIndex = 49;
             this.SpecialCharacter1.Text = "Nought";
             this.SpecialCharacter1.UseVisualStyleBackColor = true;
-            this.SpecialCharacter1.Click += new System.EventHandler(this.SpecialCharacter1_Click_1);
+            this.SpecialCharacter1.Click += new System.EventHandler(this.SpecialCharacter1_Click);
             // 
             // SpecialCharacter5
             // 
@@ -524,7 +524,7 @@ namespace Kirigami_64
             this.SpecialCharacter5.TabIndex = 53;
             this.SpecialCharacter5.Text = "L";
             this.SpecialCharacter5.UseVisualStyleBackColor = true;
-            this.SpecialCharacter5.Click += new System.EventHandler(this.SpecialCharacter5_Click_1);
+            this.SpecialCharacter5.Click += new System.EventHandler(this.SpecialCharacter5_Click);
             // 
             // SpecialCharacter8
             // 
@@ -536,7 +536,7 @@ namespace Kirigami_64
             this.SpecialCharacter8.TabIndex = 44;
             this.SpecialCharacter8.Text = "C-UP";
             this.SpecialCharacter8.UseVisualStyleBackColor = true;
-            this.SpecialCharacter8.Click += new System.EventHandler(this.SpecialCharacter8_Click_1);
+            this.SpecialCharacter8.Click += new System.EventHandler(this.SpecialCharacter8_Click);
             // 
             // SpecialCharacter2
             // 
@@ -560,7 +560,7 @@ namespace Kirigami_64
             this.SpecialCharacter4.TabIndex = 52;
             this.SpecialCharacter4.Text = "B";
             this.SpecialCharacter4.UseVisualStyleBackColor = true;
-            this.SpecialCharacter4.Click += new System.EventHandler(this.SpecialCharacter4_Click_1);
+            this.SpecialCharacter4.Click += new System.EventHandler(this.SpecialCharacter4_Click);
             // 
             // SpecialCharacter7
             // 
@@ -572,7 +572,7 @@ namespace Kirigami_64
             this.SpecialCharacter7.TabIndex = 43;
             this.SpecialCharacter7.Text = "Z";
             this.SpecialCharacter7.UseVisualStyleBackColor = true;
-            this.SpecialCharacter7.Click += new System.EventHandler(this.SpecialCharacter7_Click_1);
+            this.SpecialCharacter7.Click += new System.EventHandler(this.SpecialCharacter7_Click);
             // 
             // SpecialCharacter9
             // 
@@ -584,7 +584,7 @@ namespace Kirigami_64
             this.SpecialCharacter9.TabIndex = 42;
             this.SpecialCharacter9.Text = "C-DN";
             this.SpecialCharacter9.UseVisualStyleBackColor = true;
-            this.SpecialCharacter9.Click += new System.EventHandler(this.SpecialCharacter9_Click_1);
+            this.SpecialCharacter9.Click += new System.EventHandler(this.SpecialCharacter9_Click);
             // 
             // SpecialCharacter6
             // 
@@ -596,7 +596,7 @@ namespace Kirigami_64
             this.SpecialCharacter6.TabIndex = 51;
             this.SpecialCharacter6.Text = "R";
             this.SpecialCharacter6.UseVisualStyleBackColor = true;
-            this.SpecialCharacter6.Click += new System.EventHandler(this.SpecialCharacter6_Click_1);
+            this.SpecialCharacter6.Click += new System.EventHandler(this.SpecialCharacter6_Click);
             // 
             // panel4
             // 
@@ -1456,7 +1456,7 @@ namespace Kirigami_64
             this.MonsterStatusPosition.Name = "MonsterStatusPosition";
             this.MonsterStatusPosition.Size = new System.Drawing.Size(72, 20);
             this.MonsterStatusPosition.TabIndex = 52;
-            this.MonsterStatusPosition.TextChanged += new System.EventHandler(this.MonsterUnknown3_TextChanged);
+            this.MonsterStatusPosition.TextChanged += new System.EventHandler(this.MonsterStatusPosition_TextChanged);
             // 
             // label20
             // 
@@ -1510,7 +1510,7 @@ namespace Kirigami_64
             this.MonsterStatusEffect.Name = "MonsterStatusEffect";
             this.MonsterStatusEffect.Size = new System.Drawing.Size(72, 20);
             this.MonsterStatusEffect.TabIndex = 40;
-            this.MonsterStatusEffect.TextChanged += new System.EventHandler(this.MonsterStatus_TextChanged);
+            this.MonsterStatusEffect.TextChanged += new System.EventHandler(this.MonsterStatusEffect_TextChanged);
             // 
             // label14
             // 
@@ -1670,7 +1670,7 @@ namespace Kirigami_64
             this.FormationTree.ShowNodeToolTips = true;
             this.FormationTree.Size = new System.Drawing.Size(284, 651);
             this.FormationTree.TabIndex = 3;
-            this.FormationTree.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.MonsterFormations_AfterSelect);
+            this.FormationTree.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.FormationTree_AfterSelect);
             // 
             // FormationArea
             // 
@@ -1725,7 +1725,7 @@ namespace Kirigami_64
             this.FormationArea.Name = "FormationArea";
             this.FormationArea.Size = new System.Drawing.Size(284, 21);
             this.FormationArea.TabIndex = 1;
-            this.FormationArea.SelectedIndexChanged += new System.EventHandler(this.MonsterAreaName_SelectedIndexChanged);
+            this.FormationArea.SelectedIndexChanged += new System.EventHandler(this.FormationArea_SelectedIndexChanged);
             // 
             // tabAbout
             // 

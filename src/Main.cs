@@ -40,7 +40,7 @@ namespace Kirigami_64
 
         /// <summary>
         /// Path that every reader and writer opens. An empty string means no ROM is loaded, which
-        /// the tab guard and MonsterAreaName_SelectedIndexChanged both check.
+        /// the tab guard and FormationArea_SelectedIndexChanged both check.
         /// </summary>
         public static string RomFileCopy = "";
 
@@ -232,7 +232,7 @@ namespace Kirigami_64
 
                 StoreDirectory("romfile.txt", Path.GetDirectoryName(openFileDialog.FileName));
 
-                // Setting this may raise MonsterAreaName_SelectedIndexChanged while RomFileCopy
+                // Setting this may raise FormationArea_SelectedIndexChanged while RomFileCopy
                 // still holds the previous path or is empty. The PopulateFormationTree call below
                 // reads the new file either way.
                 FormationArea.SelectedIndex = 0;
@@ -526,7 +526,7 @@ namespace Kirigami_64
         }
 
         // Select text node and displays the text in the text box.
-        private void TextCategory_AfterSelect(object sender, TreeViewEventArgs e)
+        private void TextTree_AfterSelect(object sender, TreeViewEventArgs e)
         {
             // Category nodes show their own label. Entries are re-read with tags shown, because
             // their tree labels have the tags stripped.
@@ -565,7 +565,7 @@ namespace Kirigami_64
         }
 
         // Special Characters (0 to 12)
-        private void SpecialCharacter1_Click_1(object sender, EventArgs e)
+        private void SpecialCharacter1_Click(object sender, EventArgs e)
         {
             // These tags are written back by WriteString through Translator.WriteSpecial.
             TextDisplay.Text += "[O]";
@@ -576,52 +576,52 @@ namespace Kirigami_64
             TextDisplay.Text += "[X]";
         }
 
-        private void SpecialCharacter3_Click_1(object sender, EventArgs e)
+        private void SpecialCharacter3_Click(object sender, EventArgs e)
         {
             TextDisplay.Text += "[A]";
         }
 
-        private void SpecialCharacter4_Click_1(object sender, EventArgs e)
+        private void SpecialCharacter4_Click(object sender, EventArgs e)
         {
             TextDisplay.Text += "[B]";
         }
 
-        private void SpecialCharacter5_Click_1(object sender, EventArgs e)
+        private void SpecialCharacter5_Click(object sender, EventArgs e)
         {
             TextDisplay.Text += "[L]";
         }
 
-        private void SpecialCharacter6_Click_1(object sender, EventArgs e)
+        private void SpecialCharacter6_Click(object sender, EventArgs e)
         {
             TextDisplay.Text += "[R]";
         }
 
-        private void SpecialCharacter7_Click_1(object sender, EventArgs e)
+        private void SpecialCharacter7_Click(object sender, EventArgs e)
         {
             TextDisplay.Text += "[Z]";
         }
 
-        private void SpecialCharacter8_Click_1(object sender, EventArgs e)
+        private void SpecialCharacter8_Click(object sender, EventArgs e)
         {
             TextDisplay.Text += "[C-UP]";
         }
 
-        private void SpecialCharacter9_Click_1(object sender, EventArgs e)
+        private void SpecialCharacter9_Click(object sender, EventArgs e)
         {
             TextDisplay.Text += "[C-DN]";
         }
 
-        private void SpecialCharacter10_Click_1(object sender, EventArgs e)
+        private void SpecialCharacter10_Click(object sender, EventArgs e)
         {
             TextDisplay.Text += "[C-LT]";
         }
 
-        private void SpecialCharacter11_Click_1(object sender, EventArgs e)
+        private void SpecialCharacter11_Click(object sender, EventArgs e)
         {
             TextDisplay.Text += "[C-RT]";
         }
 
-        private void SpecialCharacter12_Click_1(object sender, EventArgs e)
+        private void SpecialCharacter12_Click(object sender, EventArgs e)
         {
             TextDisplay.Text += "[START]";
         }
@@ -629,7 +629,7 @@ namespace Kirigami_64
         /* Formation Table */
 
         // When selecting a new area name, load the containing formation table.
-        private void MonsterAreaName_SelectedIndexChanged(object sender, EventArgs e)
+        private void FormationArea_SelectedIndexChanged(object sender, EventArgs e)
         {
             // The list is cleared so it holds only the selected area's monsters. UpdateMonsterList
             // refills it and MonsterData.MonsterOffset together.
@@ -770,7 +770,7 @@ namespace Kirigami_64
         }
 
         // Handles changing views when an item on the tree is selected.
-        private void MonsterFormations_AfterSelect(object sender, TreeViewEventArgs e)
+        private void FormationTree_AfterSelect(object sender, TreeViewEventArgs e)
         {
             if (FormationTree.SelectedNode.Parent != null) // Monsters
             {
@@ -1482,7 +1482,7 @@ namespace Kirigami_64
             }
         }
 
-        private void MonsterStatus_TextChanged(object sender, EventArgs e)
+        private void MonsterStatusEffect_TextChanged(object sender, EventArgs e)
         {
             if (!CheckHexInput(MonsterStatusEffect.Text))
             {
@@ -1502,7 +1502,7 @@ namespace Kirigami_64
             }
         }
 
-        private void MonsterUnknown3_TextChanged(object sender, EventArgs e)
+        private void MonsterStatusPosition_TextChanged(object sender, EventArgs e)
         {
             if (!CheckHexInput(MonsterStatusPosition.Text))
             {
