@@ -14,14 +14,14 @@ namespace Kirigami_64
         public byte ReturnInputSequence;
         public byte ReturnInputLevel;
         /// <summary>
-        /// arg1 selects the kind (8, 16, 32, 64, half, string), arg2 the title, arg3 hex, signed or
-        /// a hex length, arg4 the starting text.
+        /// inputType selects the kind (8, 16, 32, 64, half, string), title the title, option hex,
+        /// signed or a hex length, text the starting text.
         /// </summary>
-        public InputForm(string arg1, string arg2, string arg3, string arg4)
+        public InputForm(string inputType, string title, string option, string text)
         {
             InitializeComponent();
-            type = arg1;
-            Text = arg2;
+            type = inputType;
+            Text = title;
             // The controls overlap at one spot, so all start hidden and only the matching one is
             // shown.
             InputInteger.Visible = false;
@@ -36,12 +36,12 @@ namespace Kirigami_64
             {
                 InputInteger.Visible = true;
                 ActiveControl = InputInteger;
-                if (arg3 == "hex")
+                if (option == "hex")
                     InputInteger.Hexadecimal = true;
-                else if (arg3 == "signed")
+                else if (option == "signed")
                 {
                     // For 8 bit, 255 becomes 127 and Minimum becomes -128.
-                    InputInteger.Maximum = (InputInteger.Maximum / 2) - (decimal).5;
+                    InputInteger.Maximum = (InputInteger.Maximum / 2) - 0.5m;
                     InputInteger.Minimum = -1 - InputInteger.Maximum;
                 }
             }
@@ -55,9 +55,9 @@ namespace Kirigami_64
             {
                 InputString.Visible = true;
                 ActiveControl = InputString;
-                if (arg3 != null)
-                    InputString.MaxLength = Convert.ToInt32(arg3, 16);
-                InputString.Text = arg4;
+                if (option != null)
+                    InputString.MaxLength = Convert.ToInt32(option, 16);
+                InputString.Text = text;
             } else Close();
         }
         void Submit_Click(object sender, EventArgs e)
@@ -67,9 +67,9 @@ namespace Kirigami_64
                 // Maps a negative entry to its unsigned pattern: for 8 bit, -1 gives 255 + 1 - 1 =
                 // 255. Maximum is raised first so the control accepts values above the signed
                 // limit.
-                decimal Increment = InputInteger.Maximum * 2 + 1;
+                decimal unsignedMaximum = InputInteger.Maximum * 2 + 1;
                 InputInteger.Maximum = 0xFFFFFFFFFFFFFFFF;
-                InputInteger.Value = Increment + 1 + InputInteger.Value;
+                InputInteger.Value = unsignedMaximum + 1 + InputInteger.Value;
             }
             if (type == "8") ReturnInput8 = Convert.ToByte(InputInteger.Value);
             else if (type == "16") ReturnInput16 = Convert.ToUInt16(InputInteger.Value);
