@@ -465,14 +465,14 @@ namespace Kirigami_64
                 }
 
                 // Main write function
-                for (int tvalue = 0; tvalue < displayCharacters.Length; tvalue++)
+                for (int textIndex = 0; textIndex < displayCharacters.Length; textIndex++)
                 {
-                    char Control = displayCharacters[tvalue]; 
-                    byte writeValue = Translator.WriteText(Control);
+                    char character = displayCharacters[textIndex]; 
+                    byte writeValue = Translator.WriteText(character);
                 
-                    if (Control == '[')
+                    if (character == '[')
                     {
-                        string substring = TextDisplay.Text.Substring(tvalue, TextDisplay.Text.Length - tvalue);
+                        string substring = TextDisplay.Text.Substring(textIndex, TextDisplay.Text.Length - textIndex);
                         // Splitting on both brackets leaves the tag body in element 1. For example,
                         // "[timer 5]Hi" splits to "", "timer 5", "Hi".
                         string[] inputFunctionNameCheck = substring.Split('[', ']');
@@ -485,10 +485,10 @@ namespace Kirigami_64
                         {
                             if (fileWriter.BaseStream.Position + 1 >= max) { break; }
                             fileWriter.Write(writeValue);
-                            // Adding the body length plus one puts tvalue on the closing ']', and
-                            // the loop increment then steps past it. For "[timer 5]" starting at
-                            // index 0, tvalue becomes 8 and the next character read is at 9.
-                            tvalue += inputFunctionNameCheck[1].Length + 1;
+                            // Adding the body length plus one puts textIndex on the closing ']',
+                            // and the loop increment then steps past it. For "[timer 5]" starting
+                            // at index 0, textIndex becomes 8 and the next character read is at 9.
+                            textIndex += inputFunctionNameCheck[1].Length + 1;
                         }
                         else
                         {
@@ -497,7 +497,7 @@ namespace Kirigami_64
                             // rest of the text is dropped and only the terminator follows.
                             if (fileWriter.BaseStream.Position + Translator.FunctionLength(inputFunction) >= max) { break; }
                             Translator.WriteFunction(fileWriter, inputFunction);
-                            tvalue += inputFunctionNameCheck[1].Length + 1;
+                            textIndex += inputFunctionNameCheck[1].Length + 1;
                         }
                     }
                     else
@@ -1628,20 +1628,20 @@ namespace Kirigami_64
                 }
                 case 2: // Dialogue: Print speed
                 {
-                    String clipboard = "";
+                    String tag = "";
                     // Two or more prompts build a single tag holding several name and value pairs.
                     // WriteString splits the tag body on spaces.
                     using (InputForm f = new InputForm("8", "print_speed", null, null))
                     {
                         f.ShowDialog();
-                        clipboard += "[print_speed " + f.ReturnInput8.ToString() + " ";
+                        tag += "[print_speed " + f.ReturnInput8.ToString() + " ";
                     }
                     using (InputForm f = new InputForm("8", "print_characters", null, null))
                     {
                         f.ShowDialog();
-                        clipboard += "print_characters " + f.ReturnInput8.ToString() + "]";
+                        tag += "print_characters " + f.ReturnInput8.ToString() + "]";
                     }
-                    TextDisplay.Text += clipboard;
+                    TextDisplay.Text += tag;
                     break;
                 }
                 case 3: // Dialogue: Show all
@@ -1660,38 +1660,38 @@ namespace Kirigami_64
                 }
                 case 5: // Display: Graphic (detailed)
                 {
-                    String clipboard = "";
+                    String tag = "";
                     using (InputForm f = new InputForm("8", "graphic_value", null, null))
                     {
                         f.ShowDialog();
-                        clipboard += "[graphic_value " + f.ReturnInput8.ToString() + " ";
+                        tag += "[graphic_value " + f.ReturnInput8.ToString() + " ";
                     }
                     using (InputForm f = new InputForm("8", "graphic_unknown", null, null))
                     {
                         f.ShowDialog();
-                        clipboard += "graphic_unknown " + f.ReturnInput8.ToString() + " ";
+                        tag += "graphic_unknown " + f.ReturnInput8.ToString() + " ";
                     }
                     using (InputForm f = new InputForm("8", "graphic_horizontal", null, null))
                     {
                         f.ShowDialog();
-                        clipboard += "graphic_horizontal " + f.ReturnInput8.ToString() + " ";
+                        tag += "graphic_horizontal " + f.ReturnInput8.ToString() + " ";
                     }
                     using (InputForm f = new InputForm("8", "graphic_vertical", null, null))
                     {
                         f.ShowDialog();
-                        clipboard += "graphic_vertical " + f.ReturnInput8.ToString() + " ";
+                        tag += "graphic_vertical " + f.ReturnInput8.ToString() + " ";
                     }
                     using (InputForm f = new InputForm("8", "graphic_background", null, null))
                     {
                         f.ShowDialog();
-                        clipboard += "graphic_background " + f.ReturnInput8.ToString() + " ";
+                        tag += "graphic_background " + f.ReturnInput8.ToString() + " ";
                     }
                     using (InputForm f = new InputForm("8", "graphic_transparency", null, null))
                     {
                         f.ShowDialog();
-                        clipboard += "graphic_transparency " + f.ReturnInput8.ToString() + "]";
+                        tag += "graphic_transparency " + f.ReturnInput8.ToString() + "]";
                     }
-                    TextDisplay.Text += clipboard;
+                    TextDisplay.Text += tag;
                     break;
                 }
                 case 6: // Display: Icon
@@ -1756,18 +1756,18 @@ namespace Kirigami_64
                 }
                 case 14: // Font: Size
                 {
-                    String clipboard = "";
+                    String tag = "";
                     using (InputForm f = new InputForm("8", "font_height", null, null))
                     {
                         f.ShowDialog();
-                        clipboard += "[font_height " + f.ReturnInput8.ToString() + " ";
+                        tag += "[font_height " + f.ReturnInput8.ToString() + " ";
                     }
                     using (InputForm f = new InputForm("8", "font_width", null, null))
                     {
                         f.ShowDialog();
-                        clipboard += "font_width " + f.ReturnInput8.ToString() + "]";
+                        tag += "font_width " + f.ReturnInput8.ToString() + "]";
                     }
-                    TextDisplay.Text += clipboard;
+                    TextDisplay.Text += tag;
                     break;
                 }
                 case 15: // Other: Argument
