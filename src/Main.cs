@@ -356,8 +356,7 @@ namespace Kirigami_64
             try
             {
                 // Get parent string offset
-                uint index = TEXT_BANK_START + (uint)(ParentIndex * 4);
-                fileReader.BaseStream.Position = index;
+                fileReader.BaseStream.Position = TEXT_BANK_START + (uint)(ParentIndex * 4);
                 uint parentOffset = TEXT_BANK_START + SwapUInt32(fileReader.ReadUInt32());
 
                 // Get child string offset
@@ -455,7 +454,7 @@ namespace Kirigami_64
                 // type-5 value, 0 when its field is left empty, only if four more bytes fit.
                 if (SpeechType.Value != 0 && fileWriter.BaseStream.Position + 2 < max)
                 {
-                    fileWriter.Write((byte)DIALOGUE_SPEECH);
+                    fileWriter.Write(DIALOGUE_SPEECH);
                     fileWriter.Write((byte)SpeechType.Value);
 
                     if (SpeechType.Value == 5 && fileWriter.BaseStream.Position + 4 < max)
@@ -530,7 +529,7 @@ namespace Kirigami_64
         {
             // Category nodes show their own label. Entries are re-read with tags shown, because
             // their tree labels have the tags stripped.
-            TextDisplay.Text = TextTree.SelectedNode.Text.ToString();
+            TextDisplay.Text = TextTree.SelectedNode.Text;
 
             if (TextTree.SelectedNode.Parent != null)
             {
@@ -838,8 +837,8 @@ namespace Kirigami_64
             // Difference.
             uint offset = MonsterData.PointerOffset[nId, fId] + FormationData.Difference[FormationArea.SelectedIndex];
 			
-            MonsterROMOffset.Text = "0x" + (offset).ToString("X");
-            MonsterRAMOffset.Text = "0x" + (MonsterData.PointerOffset[nId, fId]).ToString("X");
+            MonsterROMOffset.Text = "0x" + offset.ToString("X");
+            MonsterRAMOffset.Text = "0x" + MonsterData.PointerOffset[nId, fId].ToString("X");
 
             FileStream fileStream = new FileStream(RomFileCopy, FileMode.Open, FileAccess.Read);
             BinaryReader fileReader = new BinaryReader(fileStream);
@@ -1084,7 +1083,7 @@ namespace Kirigami_64
 
             // Unit entries are 0x1C bytes, so unit 2 starts at the table start + 0x38. The RAM
             // offset is the ROM offset minus Difference, with the same uint wrap.
-            uint offset = (UnitData.Offset[nId] + (uint)(fId * 0x1C));
+            uint offset = UnitData.Offset[nId] + (uint)(fId * 0x1C);
 			
             UnitROMOffset.Text = "0x" + offset.ToString("X");
             UnitRAMOffset.Text = "0x" + ((uint)(UnitData.Offset[nId] + (fId * 0x1C)) - FormationData.Difference[FormationArea.SelectedIndex]).ToString("X");
@@ -1430,11 +1429,9 @@ namespace Kirigami_64
 
         private bool CheckHexInput(string text)
         {
-            int z;
-
             // With HexNumber, all 8-digit values parse into int; FFFFFFFF parses as -1. An empty
             // field counts as valid.
-            if (!int.TryParse(text, System.Globalization.NumberStyles.HexNumber, System.Globalization.NumberFormatInfo.CurrentInfo, out z) && text != string.Empty)
+            if (!int.TryParse(text, System.Globalization.NumberStyles.HexNumber, System.Globalization.NumberFormatInfo.CurrentInfo, out _) && text != string.Empty)
             {
                 return false;
             }
