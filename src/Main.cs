@@ -798,8 +798,8 @@ namespace Kirigami_64
             FileStream fileStream = new FileStream(RomFileCopy, FileMode.Open, FileAccess.Read);
             BinaryReader fileReader = new BinaryReader(fileStream);
 
-            ushort nodeText = 0;
-            ushort nodeElem = 0;
+            ushort category = 0;
+            ushort entry = 0;
 
             try
             {
@@ -809,8 +809,8 @@ namespace Kirigami_64
                 fileReader.BaseStream.Position = offset + FormationData.Difference[FormationArea.SelectedIndex] + 5;
 
                 fileReader.BaseStream.Position = NAME_BANK_START + (fileReader.ReadByte() * 4); // Dereference
-                nodeText = SwapUInt16(fileReader.ReadUInt16()); // 0-3
-                nodeElem = SwapUInt16(fileReader.ReadUInt16()); // 4-7
+                category = SwapUInt16(fileReader.ReadUInt16()); // 0-3
+                entry = SwapUInt16(fileReader.ReadUInt16()); // 4-7
             }
             catch
             {
@@ -824,7 +824,7 @@ namespace Kirigami_64
 
             // This line is outside the try block, so category or entry numbers outside the tree
             // raise an exception to the caller.
-            return TextTree.Nodes[nodeText].Nodes[nodeElem].Text; // Use the values to read the text from the text source
+            return TextTree.Nodes[category].Nodes[entry].Text; // Use the values to read the text from the text source
         }
 
         // Reads monster statistics from a given offset.
